@@ -1,0 +1,7 @@
+CREATE TABLE IF NOT EXISTS tbNotificacoes
+(
+    token text,
+    titulo text NOT NULL,
+    mensagem text NOT NULL,
+    dt_recebimento timestamp NOT NULL DEFAULT now()
+);
