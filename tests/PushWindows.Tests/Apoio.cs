@@ -16,7 +16,7 @@ namespace PushWindows.Tests
     {
         public static readonly DateTime Base = new DateTime(2026, 12, 10, 15, 30, 0);
 
-        static void Executar(string sql, params NpgsqlParameter[] parametros)
+        public static void Executar(string sql, params NpgsqlParameter[] parametros)
         {
             using (NpgsqlConnection con = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["PushWindows"].ConnectionString))
             using (NpgsqlCommand cmd = new NpgsqlCommand(sql, con))

@@ -1,4 +1,5 @@
 using PushWindows.DAL;
+using System;
 using System.Linq;
 using Xunit;
 
@@ -19,6 +20,18 @@ namespace PushWindows.Tests
             Assert.Equal(new[] { "nova", "antiga" }, lista.Select(n => n.titulo));
             Assert.Equal("n", lista[0].mensagem);
             Assert.Equal(Banco.Base.AddDays(-1), lista[0].dt_recebimento);
+        }
+
+        [Fact]
+        public void Listar_DevolveORecebimentoNaHoraLocalMesmoGravadoEmOutroFuso()
+        {
+            Banco.Limpar();
+            DateTime antes = DateTime.Now;
+            Banco.Executar("SET TIME ZONE 'Pacific/Kiritimati'; INSERT INTO tbNotificacoes (token, titulo, mensagem) VALUES ('token', 'agora', 'a')");
+
+            var lista = bd.Listar("token");
+
+            Assert.InRange(lista[0].dt_recebimento, antes.AddMinutes(-1), DateTime.Now.AddMinutes(1));
         }
     }
 }
