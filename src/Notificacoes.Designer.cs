@@ -19,7 +19,7 @@ namespace PushWindows
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Notificacoes));
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             this.painel1 = new System.Windows.Forms.Panel();
-            this.lbData1 = new System.Windows.Forms.Label();
+            this.lbMensagem1 = new System.Windows.Forms.Label();
             this.btnAbrirNot1 = new System.Windows.Forms.PictureBox();
             this.panel11 = new System.Windows.Forms.Panel();
             this.pictureBox6 = new System.Windows.Forms.PictureBox();
@@ -37,55 +37,55 @@ namespace PushWindows
             this.pictureBox12 = new System.Windows.Forms.PictureBox();
             this.label2 = new System.Windows.Forms.Label();
             this.painel2 = new System.Windows.Forms.Panel();
-            this.lbData2 = new System.Windows.Forms.Label();
+            this.lbMensagem2 = new System.Windows.Forms.Label();
             this.btnAbrirNot2 = new System.Windows.Forms.PictureBox();
             this.panel4 = new System.Windows.Forms.Panel();
             this.pictureBox3 = new System.Windows.Forms.PictureBox();
             this.lbTitulo2 = new System.Windows.Forms.Label();
             this.painel3 = new System.Windows.Forms.Panel();
-            this.lbData3 = new System.Windows.Forms.Label();
+            this.lbMensagem3 = new System.Windows.Forms.Label();
             this.btnAbrirNot3 = new System.Windows.Forms.PictureBox();
             this.panel6 = new System.Windows.Forms.Panel();
             this.pictureBox5 = new System.Windows.Forms.PictureBox();
             this.lbTitulo3 = new System.Windows.Forms.Label();
             this.painel4 = new System.Windows.Forms.Panel();
-            this.lbData4 = new System.Windows.Forms.Label();
+            this.lbMensagem4 = new System.Windows.Forms.Label();
             this.btnAbrirNot4 = new System.Windows.Forms.PictureBox();
             this.panel8 = new System.Windows.Forms.Panel();
             this.pictureBox8 = new System.Windows.Forms.PictureBox();
             this.lbTitulo4 = new System.Windows.Forms.Label();
             this.painel5 = new System.Windows.Forms.Panel();
-            this.lbData5 = new System.Windows.Forms.Label();
+            this.lbMensagem5 = new System.Windows.Forms.Label();
             this.btnAbrirNot5 = new System.Windows.Forms.PictureBox();
             this.panel10 = new System.Windows.Forms.Panel();
             this.pictureBox10 = new System.Windows.Forms.PictureBox();
             this.lbTitulo5 = new System.Windows.Forms.Label();
             this.painel10 = new System.Windows.Forms.Panel();
-            this.lbData10 = new System.Windows.Forms.Label();
+            this.lbMensagem10 = new System.Windows.Forms.Label();
             this.btnAbrirNot10 = new System.Windows.Forms.PictureBox();
             this.panel13 = new System.Windows.Forms.Panel();
             this.pictureBox4 = new System.Windows.Forms.PictureBox();
             this.lbTitulo10 = new System.Windows.Forms.Label();
             this.painel9 = new System.Windows.Forms.Panel();
-            this.lbData9 = new System.Windows.Forms.Label();
+            this.lbMensagem9 = new System.Windows.Forms.Label();
             this.btnAbrirNot9 = new System.Windows.Forms.PictureBox();
             this.panel15 = new System.Windows.Forms.Panel();
             this.pictureBox9 = new System.Windows.Forms.PictureBox();
             this.lbTitulo9 = new System.Windows.Forms.Label();
             this.painel8 = new System.Windows.Forms.Panel();
-            this.lbData8 = new System.Windows.Forms.Label();
+            this.lbMensagem8 = new System.Windows.Forms.Label();
             this.btnAbrirNot8 = new System.Windows.Forms.PictureBox();
             this.panel17 = new System.Windows.Forms.Panel();
             this.pictureBox13 = new System.Windows.Forms.PictureBox();
             this.lbTitulo8 = new System.Windows.Forms.Label();
             this.painel7 = new System.Windows.Forms.Panel();
-            this.lbData7 = new System.Windows.Forms.Label();
+            this.lbMensagem7 = new System.Windows.Forms.Label();
             this.btnAbrirNot7 = new System.Windows.Forms.PictureBox();
             this.panel19 = new System.Windows.Forms.Panel();
             this.pictureBox15 = new System.Windows.Forms.PictureBox();
             this.lbTitulo7 = new System.Windows.Forms.Label();
             this.painel6 = new System.Windows.Forms.Panel();
-            this.lbData6 = new System.Windows.Forms.Label();
+            this.lbMensagem6 = new System.Windows.Forms.Label();
             this.btnAbrirNot6 = new System.Windows.Forms.PictureBox();
             this.panel21 = new System.Windows.Forms.Panel();
             this.pictureBox17 = new System.Windows.Forms.PictureBox();
@@ -146,7 +146,7 @@ namespace PushWindows
             // painel1
             // 
             this.painel1.BackColor = System.Drawing.Color.White;
-            this.painel1.Controls.Add(this.lbData1);
+            this.painel1.Controls.Add(this.lbMensagem1);
             this.painel1.Controls.Add(this.btnAbrirNot1);
             this.painel1.Controls.Add(this.panel11);
             this.painel1.Controls.Add(this.lbTitulo1);
@@ -156,15 +156,15 @@ namespace PushWindows
             this.painel1.Size = new System.Drawing.Size(605, 54);
             this.painel1.TabIndex = 14;
             // 
-            // lbData1
+            // lbMensagem1
             // 
-            this.lbData1.AutoSize = true;
-            this.lbData1.Location = new System.Drawing.Point(77, 31);
-            this.lbData1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lbData1.Name = "lbData1";
-            this.lbData1.Size = new System.Drawing.Size(46, 17);
-            this.lbData1.TabIndex = 17;
-            this.lbData1.Text = "label1";
+            this.lbMensagem1.AutoSize = true;
+            this.lbMensagem1.Location = new System.Drawing.Point(77, 31);
+            this.lbMensagem1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lbMensagem1.Name = "lbMensagem1";
+            this.lbMensagem1.Size = new System.Drawing.Size(46, 17);
+            this.lbMensagem1.TabIndex = 17;
+            this.lbMensagem1.Text = "label1";
             // 
             // btnAbrirNot1
             // 
@@ -357,7 +357,7 @@ namespace PushWindows
             // painel2
             // 
             this.painel2.BackColor = System.Drawing.Color.White;
-            this.painel2.Controls.Add(this.lbData2);
+            this.painel2.Controls.Add(this.lbMensagem2);
             this.painel2.Controls.Add(this.btnAbrirNot2);
             this.painel2.Controls.Add(this.panel4);
             this.painel2.Controls.Add(this.lbTitulo2);
@@ -367,15 +367,15 @@ namespace PushWindows
             this.painel2.Size = new System.Drawing.Size(605, 54);
             this.painel2.TabIndex = 18;
             // 
-            // lbData2
+            // lbMensagem2
             // 
-            this.lbData2.AutoSize = true;
-            this.lbData2.Location = new System.Drawing.Point(77, 31);
-            this.lbData2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lbData2.Name = "lbData2";
-            this.lbData2.Size = new System.Drawing.Size(46, 17);
-            this.lbData2.TabIndex = 17;
-            this.lbData2.Text = "label1";
+            this.lbMensagem2.AutoSize = true;
+            this.lbMensagem2.Location = new System.Drawing.Point(77, 31);
+            this.lbMensagem2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lbMensagem2.Name = "lbMensagem2";
+            this.lbMensagem2.Size = new System.Drawing.Size(46, 17);
+            this.lbMensagem2.TabIndex = 17;
+            this.lbMensagem2.Text = "label1";
             // 
             // btnAbrirNot2
             // 
@@ -424,7 +424,7 @@ namespace PushWindows
             // painel3
             // 
             this.painel3.BackColor = System.Drawing.Color.White;
-            this.painel3.Controls.Add(this.lbData3);
+            this.painel3.Controls.Add(this.lbMensagem3);
             this.painel3.Controls.Add(this.btnAbrirNot3);
             this.painel3.Controls.Add(this.panel6);
             this.painel3.Controls.Add(this.lbTitulo3);
@@ -434,15 +434,15 @@ namespace PushWindows
             this.painel3.Size = new System.Drawing.Size(605, 54);
             this.painel3.TabIndex = 34;
             // 
-            // lbData3
+            // lbMensagem3
             // 
-            this.lbData3.AutoSize = true;
-            this.lbData3.Location = new System.Drawing.Point(77, 31);
-            this.lbData3.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lbData3.Name = "lbData3";
-            this.lbData3.Size = new System.Drawing.Size(46, 17);
-            this.lbData3.TabIndex = 17;
-            this.lbData3.Text = "label1";
+            this.lbMensagem3.AutoSize = true;
+            this.lbMensagem3.Location = new System.Drawing.Point(77, 31);
+            this.lbMensagem3.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lbMensagem3.Name = "lbMensagem3";
+            this.lbMensagem3.Size = new System.Drawing.Size(46, 17);
+            this.lbMensagem3.TabIndex = 17;
+            this.lbMensagem3.Text = "label1";
             // 
             // btnAbrirNot3
             // 
@@ -491,7 +491,7 @@ namespace PushWindows
             // painel4
             // 
             this.painel4.BackColor = System.Drawing.Color.White;
-            this.painel4.Controls.Add(this.lbData4);
+            this.painel4.Controls.Add(this.lbMensagem4);
             this.painel4.Controls.Add(this.btnAbrirNot4);
             this.painel4.Controls.Add(this.panel8);
             this.painel4.Controls.Add(this.lbTitulo4);
@@ -501,15 +501,15 @@ namespace PushWindows
             this.painel4.Size = new System.Drawing.Size(605, 54);
             this.painel4.TabIndex = 35;
             // 
-            // lbData4
+            // lbMensagem4
             // 
-            this.lbData4.AutoSize = true;
-            this.lbData4.Location = new System.Drawing.Point(77, 31);
-            this.lbData4.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lbData4.Name = "lbData4";
-            this.lbData4.Size = new System.Drawing.Size(46, 17);
-            this.lbData4.TabIndex = 17;
-            this.lbData4.Text = "label1";
+            this.lbMensagem4.AutoSize = true;
+            this.lbMensagem4.Location = new System.Drawing.Point(77, 31);
+            this.lbMensagem4.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lbMensagem4.Name = "lbMensagem4";
+            this.lbMensagem4.Size = new System.Drawing.Size(46, 17);
+            this.lbMensagem4.TabIndex = 17;
+            this.lbMensagem4.Text = "label1";
             // 
             // btnAbrirNot4
             // 
@@ -558,7 +558,7 @@ namespace PushWindows
             // painel5
             // 
             this.painel5.BackColor = System.Drawing.Color.White;
-            this.painel5.Controls.Add(this.lbData5);
+            this.painel5.Controls.Add(this.lbMensagem5);
             this.painel5.Controls.Add(this.btnAbrirNot5);
             this.painel5.Controls.Add(this.panel10);
             this.painel5.Controls.Add(this.lbTitulo5);
@@ -568,15 +568,15 @@ namespace PushWindows
             this.painel5.Size = new System.Drawing.Size(605, 54);
             this.painel5.TabIndex = 36;
             // 
-            // lbData5
+            // lbMensagem5
             // 
-            this.lbData5.AutoSize = true;
-            this.lbData5.Location = new System.Drawing.Point(77, 31);
-            this.lbData5.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lbData5.Name = "lbData5";
-            this.lbData5.Size = new System.Drawing.Size(46, 17);
-            this.lbData5.TabIndex = 17;
-            this.lbData5.Text = "label1";
+            this.lbMensagem5.AutoSize = true;
+            this.lbMensagem5.Location = new System.Drawing.Point(77, 31);
+            this.lbMensagem5.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lbMensagem5.Name = "lbMensagem5";
+            this.lbMensagem5.Size = new System.Drawing.Size(46, 17);
+            this.lbMensagem5.TabIndex = 17;
+            this.lbMensagem5.Text = "label1";
             // 
             // btnAbrirNot5
             // 
@@ -625,7 +625,7 @@ namespace PushWindows
             // painel10
             // 
             this.painel10.BackColor = System.Drawing.Color.White;
-            this.painel10.Controls.Add(this.lbData10);
+            this.painel10.Controls.Add(this.lbMensagem10);
             this.painel10.Controls.Add(this.btnAbrirNot10);
             this.painel10.Controls.Add(this.panel13);
             this.painel10.Controls.Add(this.lbTitulo10);
@@ -635,15 +635,15 @@ namespace PushWindows
             this.painel10.Size = new System.Drawing.Size(605, 54);
             this.painel10.TabIndex = 41;
             // 
-            // lbData10
+            // lbMensagem10
             // 
-            this.lbData10.AutoSize = true;
-            this.lbData10.Location = new System.Drawing.Point(77, 31);
-            this.lbData10.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lbData10.Name = "lbData10";
-            this.lbData10.Size = new System.Drawing.Size(46, 17);
-            this.lbData10.TabIndex = 17;
-            this.lbData10.Text = "label1";
+            this.lbMensagem10.AutoSize = true;
+            this.lbMensagem10.Location = new System.Drawing.Point(77, 31);
+            this.lbMensagem10.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lbMensagem10.Name = "lbMensagem10";
+            this.lbMensagem10.Size = new System.Drawing.Size(46, 17);
+            this.lbMensagem10.TabIndex = 17;
+            this.lbMensagem10.Text = "label1";
             // 
             // btnAbrirNot10
             // 
@@ -692,7 +692,7 @@ namespace PushWindows
             // painel9
             // 
             this.painel9.BackColor = System.Drawing.Color.White;
-            this.painel9.Controls.Add(this.lbData9);
+            this.painel9.Controls.Add(this.lbMensagem9);
             this.painel9.Controls.Add(this.btnAbrirNot9);
             this.painel9.Controls.Add(this.panel15);
             this.painel9.Controls.Add(this.lbTitulo9);
@@ -702,15 +702,15 @@ namespace PushWindows
             this.painel9.Size = new System.Drawing.Size(605, 54);
             this.painel9.TabIndex = 40;
             // 
-            // lbData9
+            // lbMensagem9
             // 
-            this.lbData9.AutoSize = true;
-            this.lbData9.Location = new System.Drawing.Point(77, 31);
-            this.lbData9.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lbData9.Name = "lbData9";
-            this.lbData9.Size = new System.Drawing.Size(46, 17);
-            this.lbData9.TabIndex = 17;
-            this.lbData9.Text = "label1";
+            this.lbMensagem9.AutoSize = true;
+            this.lbMensagem9.Location = new System.Drawing.Point(77, 31);
+            this.lbMensagem9.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lbMensagem9.Name = "lbMensagem9";
+            this.lbMensagem9.Size = new System.Drawing.Size(46, 17);
+            this.lbMensagem9.TabIndex = 17;
+            this.lbMensagem9.Text = "label1";
             // 
             // btnAbrirNot9
             // 
@@ -759,7 +759,7 @@ namespace PushWindows
             // painel8
             // 
             this.painel8.BackColor = System.Drawing.Color.White;
-            this.painel8.Controls.Add(this.lbData8);
+            this.painel8.Controls.Add(this.lbMensagem8);
             this.painel8.Controls.Add(this.btnAbrirNot8);
             this.painel8.Controls.Add(this.panel17);
             this.painel8.Controls.Add(this.lbTitulo8);
@@ -769,15 +769,15 @@ namespace PushWindows
             this.painel8.Size = new System.Drawing.Size(605, 54);
             this.painel8.TabIndex = 39;
             // 
-            // lbData8
+            // lbMensagem8
             // 
-            this.lbData8.AutoSize = true;
-            this.lbData8.Location = new System.Drawing.Point(77, 31);
-            this.lbData8.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lbData8.Name = "lbData8";
-            this.lbData8.Size = new System.Drawing.Size(46, 17);
-            this.lbData8.TabIndex = 17;
-            this.lbData8.Text = "label1";
+            this.lbMensagem8.AutoSize = true;
+            this.lbMensagem8.Location = new System.Drawing.Point(77, 31);
+            this.lbMensagem8.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lbMensagem8.Name = "lbMensagem8";
+            this.lbMensagem8.Size = new System.Drawing.Size(46, 17);
+            this.lbMensagem8.TabIndex = 17;
+            this.lbMensagem8.Text = "label1";
             // 
             // btnAbrirNot8
             // 
@@ -826,7 +826,7 @@ namespace PushWindows
             // painel7
             // 
             this.painel7.BackColor = System.Drawing.Color.White;
-            this.painel7.Controls.Add(this.lbData7);
+            this.painel7.Controls.Add(this.lbMensagem7);
             this.painel7.Controls.Add(this.btnAbrirNot7);
             this.painel7.Controls.Add(this.panel19);
             this.painel7.Controls.Add(this.lbTitulo7);
@@ -836,15 +836,15 @@ namespace PushWindows
             this.painel7.Size = new System.Drawing.Size(605, 54);
             this.painel7.TabIndex = 38;
             // 
-            // lbData7
+            // lbMensagem7
             // 
-            this.lbData7.AutoSize = true;
-            this.lbData7.Location = new System.Drawing.Point(77, 31);
-            this.lbData7.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lbData7.Name = "lbData7";
-            this.lbData7.Size = new System.Drawing.Size(46, 17);
-            this.lbData7.TabIndex = 17;
-            this.lbData7.Text = "label1";
+            this.lbMensagem7.AutoSize = true;
+            this.lbMensagem7.Location = new System.Drawing.Point(77, 31);
+            this.lbMensagem7.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lbMensagem7.Name = "lbMensagem7";
+            this.lbMensagem7.Size = new System.Drawing.Size(46, 17);
+            this.lbMensagem7.TabIndex = 17;
+            this.lbMensagem7.Text = "label1";
             // 
             // btnAbrirNot7
             // 
@@ -893,7 +893,7 @@ namespace PushWindows
             // painel6
             // 
             this.painel6.BackColor = System.Drawing.Color.White;
-            this.painel6.Controls.Add(this.lbData6);
+            this.painel6.Controls.Add(this.lbMensagem6);
             this.painel6.Controls.Add(this.btnAbrirNot6);
             this.painel6.Controls.Add(this.panel21);
             this.painel6.Controls.Add(this.lbTitulo6);
@@ -903,15 +903,15 @@ namespace PushWindows
             this.painel6.Size = new System.Drawing.Size(605, 54);
             this.painel6.TabIndex = 37;
             // 
-            // lbData6
+            // lbMensagem6
             // 
-            this.lbData6.AutoSize = true;
-            this.lbData6.Location = new System.Drawing.Point(77, 31);
-            this.lbData6.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lbData6.Name = "lbData6";
-            this.lbData6.Size = new System.Drawing.Size(46, 17);
-            this.lbData6.TabIndex = 17;
-            this.lbData6.Text = "label1";
+            this.lbMensagem6.AutoSize = true;
+            this.lbMensagem6.Location = new System.Drawing.Point(77, 31);
+            this.lbMensagem6.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lbMensagem6.Name = "lbMensagem6";
+            this.lbMensagem6.Size = new System.Drawing.Size(46, 17);
+            this.lbMensagem6.TabIndex = 17;
+            this.lbMensagem6.Text = "label1";
             // 
             // btnAbrirNot6
             // 
@@ -1049,7 +1049,7 @@ namespace PushWindows
         private System.Windows.Forms.PictureBox btnAbrirNot1;
         private System.Windows.Forms.Panel panel11;
         private System.Windows.Forms.Label lbTitulo1;
-        private System.Windows.Forms.Label lbData1;
+        private System.Windows.Forms.Label lbMensagem1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.PictureBox pictureBox6;
@@ -1058,55 +1058,55 @@ namespace PushWindows
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.PictureBox pictureBox12;
         private System.Windows.Forms.Panel painel2;
-        private System.Windows.Forms.Label lbData2;
+        private System.Windows.Forms.Label lbMensagem2;
         private System.Windows.Forms.PictureBox btnAbrirNot2;
         private System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.PictureBox pictureBox3;
         private System.Windows.Forms.Label lbTitulo2;
         private System.Windows.Forms.Panel painel3;
-        private System.Windows.Forms.Label lbData3;
+        private System.Windows.Forms.Label lbMensagem3;
         private System.Windows.Forms.PictureBox btnAbrirNot3;
         private System.Windows.Forms.Panel panel6;
         private System.Windows.Forms.PictureBox pictureBox5;
         private System.Windows.Forms.Label lbTitulo3;
         private System.Windows.Forms.Panel painel4;
-        private System.Windows.Forms.Label lbData4;
+        private System.Windows.Forms.Label lbMensagem4;
         private System.Windows.Forms.PictureBox btnAbrirNot4;
         private System.Windows.Forms.Panel panel8;
         private System.Windows.Forms.PictureBox pictureBox8;
         private System.Windows.Forms.Label lbTitulo4;
         private System.Windows.Forms.Panel painel5;
-        private System.Windows.Forms.Label lbData5;
+        private System.Windows.Forms.Label lbMensagem5;
         private System.Windows.Forms.PictureBox btnAbrirNot5;
         private System.Windows.Forms.Panel panel10;
         private System.Windows.Forms.PictureBox pictureBox10;
         private System.Windows.Forms.Label lbTitulo5;
         private System.Windows.Forms.Panel painel10;
-        private System.Windows.Forms.Label lbData10;
+        private System.Windows.Forms.Label lbMensagem10;
         private System.Windows.Forms.PictureBox btnAbrirNot10;
         private System.Windows.Forms.Panel panel13;
         private System.Windows.Forms.PictureBox pictureBox4;
         private System.Windows.Forms.Label lbTitulo10;
         private System.Windows.Forms.Panel painel9;
-        private System.Windows.Forms.Label lbData9;
+        private System.Windows.Forms.Label lbMensagem9;
         private System.Windows.Forms.PictureBox btnAbrirNot9;
         private System.Windows.Forms.Panel panel15;
         private System.Windows.Forms.PictureBox pictureBox9;
         private System.Windows.Forms.Label lbTitulo9;
         private System.Windows.Forms.Panel painel8;
-        private System.Windows.Forms.Label lbData8;
+        private System.Windows.Forms.Label lbMensagem8;
         private System.Windows.Forms.PictureBox btnAbrirNot8;
         private System.Windows.Forms.Panel panel17;
         private System.Windows.Forms.PictureBox pictureBox13;
         private System.Windows.Forms.Label lbTitulo8;
         private System.Windows.Forms.Panel painel7;
-        private System.Windows.Forms.Label lbData7;
+        private System.Windows.Forms.Label lbMensagem7;
         private System.Windows.Forms.PictureBox btnAbrirNot7;
         private System.Windows.Forms.Panel panel19;
         private System.Windows.Forms.PictureBox pictureBox15;
         private System.Windows.Forms.Label lbTitulo7;
         private System.Windows.Forms.Panel painel6;
-        private System.Windows.Forms.Label lbData6;
+        private System.Windows.Forms.Label lbMensagem6;
         private System.Windows.Forms.PictureBox btnAbrirNot6;
         private System.Windows.Forms.Panel panel21;
         private System.Windows.Forms.PictureBox pictureBox17;

@@ -135,7 +135,7 @@ namespace PushWindows
                         }
 
 
-                        lbData1.Text = mensagem;
+                        lbMensagem1.Text = mensagem;
                     }
                 }
                 if (listaNotificacoes.Count > (1 + vFator))
@@ -166,7 +166,7 @@ namespace PushWindows
                         }
 
 
-                        lbData2.Text = mensagem;
+                        lbMensagem2.Text = mensagem;
                     }
                 }
 
@@ -198,7 +198,7 @@ namespace PushWindows
                         }
 
 
-                        lbData3.Text = mensagem;
+                        lbMensagem3.Text = mensagem;
                     }
                 }
                 if (listaNotificacoes.Count > (3 + vFator))
@@ -229,7 +229,7 @@ namespace PushWindows
                         }
 
 
-                        lbData4.Text = mensagem;
+                        lbMensagem4.Text = mensagem;
                     }
                 }
                 if (listaNotificacoes.Count > (4 + vFator))
@@ -259,7 +259,7 @@ namespace PushWindows
                             mensagem = mensagem.Substring(0, 50) + "...";
                         }
 
-                        lbData5.Text = mensagem;
+                        lbMensagem5.Text = mensagem;
                     }
                 }
                 if (listaNotificacoes.Count > (5 + vFator))
@@ -289,7 +289,7 @@ namespace PushWindows
                             mensagem = mensagem.Substring(0, 50) + "...";
                         }
 
-                        lbData6.Text = mensagem;
+                        lbMensagem6.Text = mensagem;
                     }
                 }
                 if (listaNotificacoes.Count > (6 + vFator))
@@ -320,7 +320,7 @@ namespace PushWindows
                             mensagem = mensagem.Substring(0, 50) + "...";
                         }
 
-                        lbData7.Text = mensagem;
+                        lbMensagem7.Text = mensagem;
                     }
                 }
                 if (listaNotificacoes.Count > (7 + vFator))
@@ -350,7 +350,7 @@ namespace PushWindows
                             mensagem = mensagem.Substring(0, 50) + "...";
                         }
 
-                        lbData8.Text = mensagem;
+                        lbMensagem8.Text = mensagem;
                     }
                 }
                 if (listaNotificacoes.Count > (8 + vFator))
@@ -380,7 +380,7 @@ namespace PushWindows
                             mensagem = mensagem.Substring(0, 50) + "...";
                         }
 
-                        lbData9.Text = mensagem;
+                        lbMensagem9.Text = mensagem;
                     }
                 }
                 if (listaNotificacoes.Count > (9 + vFator))
@@ -409,7 +409,7 @@ namespace PushWindows
                             mensagem = mensagem.Substring(0, 50) + "...";
                         }
 
-                        lbData10.Text = mensagem;
+                        lbMensagem10.Text = mensagem;
                     }
                 }
 

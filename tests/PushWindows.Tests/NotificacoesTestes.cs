@@ -100,11 +100,11 @@ namespace PushWindows.Tests
                 Notificacoes form = Abrir(0);
 
                 Assert.Equal("10/12 15:30 | Um título com mais de vin...", Ui.Achar<Label>(form, "lbTitulo1").Text);
-                Assert.Equal(new string('m', 50) + "...", Ui.Achar<Label>(form, "lbData1").Text);
+                Assert.Equal(new string('m', 50) + "...", Ui.Achar<Label>(form, "lbMensagem1").Text);
                 Assert.Equal("09/12 15:30", Ui.Achar<Label>(form, "lbTitulo2").Text);
-                Assert.Equal("Sem título", Ui.Achar<Label>(form, "lbData2").Text);
+                Assert.Equal("Sem título", Ui.Achar<Label>(form, "lbMensagem2").Text);
                 Assert.Equal("08/12 15:30 | " + new string('t', 25), Ui.Achar<Label>(form, "lbTitulo3").Text);
-                Assert.Equal(new string('n', 50), Ui.Achar<Label>(form, "lbData3").Text);
+                Assert.Equal(new string('n', 50), Ui.Achar<Label>(form, "lbMensagem3").Text);
                 for (int i = 1; i <= 10; i++)
                 {
                     Assert.Equal(i <= 3, Ui.Achar<Panel>(form, "painel" + i).Visible);
